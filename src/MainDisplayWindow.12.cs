@@ -34,7 +34,7 @@ namespace DIIOToolbox
 			{
 
 				tbReadWriteKey.Text = "private";
-				ErrorSuccessCode = "02027";
+				ErrorSuccessCode = "02028";
 				GlobalErrorCode();
 				tbNoticeCode.Text = ErrorSuccessCode;
 				tbNoticeType.Text = ErrorSuccessType;

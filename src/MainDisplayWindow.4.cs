@@ -6,7 +6,6 @@ using EtherMBLink.Properties;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 
-using REG_UTIL;
 
 namespace DIIOToolbox
 {

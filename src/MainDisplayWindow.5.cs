@@ -180,7 +180,7 @@ namespace DIIOToolbox
                 
                 lbCommsProvider.Visible = false;
                 lbPowerSuppProvider.Visible = false;
-                pbBelveNia.Visible = false;
+                pbDoZeener.Visible = false;
                 pbInnovative.Visible = false;
                 
                 gbHTTPScaling.Visible = true;
@@ -197,7 +197,7 @@ namespace DIIOToolbox
                 
                 lbCommsProvider.Visible = true;
                 lbPowerSuppProvider.Visible = true;
-                pbBelveNia.Visible = true;
+                pbDoZeener.Visible = true;
                 pbInnovative.Visible = true;
                 
                 gbHTTPScaling.Visible = false;

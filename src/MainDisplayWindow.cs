@@ -5,7 +5,6 @@ namespace DIIOToolbox
 {
     public partial class MainDisplayWindow : Form
     {
-        private System.ComponentModel.IContainer components;
         private TabControl Tab_MainTabControl;
         private TabPage CommSettings;
         private TabPage DeviceInfo;
@@ -312,7 +311,7 @@ namespace DIIOToolbox
         private PictureBox pbInnovative;
         private Label lbCommsProvider;
         private Label lbPowerSuppProvider;
-        private PictureBox pbBelveNia;
+        private PictureBox pbDoZeener;
         private GroupBox groupBox5;
         private Button btBCTStop;
         private Button btBCTStart;
