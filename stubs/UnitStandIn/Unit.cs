@@ -19,11 +19,11 @@ namespace UnitStandIn
         int deviceCode = 300;
         byte[] versions = { 1, 0, 1, 0 };
         byte[] released = { 1, 1, 26 };
-        uint serialFirst = 1, serialMiddle = 1, serialLast = 1;
+        uint serialFirst = 10, serialMiddle = 1, serialLast = 1;
         // Serial settings: baud index, data bits, stop bits, parity index as the program lists them.
         byte[] serialSettings = { 0, 8, 1, 0 };
-        // Network: IP, gateway, mask, MAC. The unit is reached on the loopback address.
-        byte[] ip = { 127, 0, 0, 1 }, gateway = { 127, 0, 0, 1 }, mask = { 255, 0, 0, 0 };
+        // Network: IP, gateway, mask (the program shows octets of 1 and up), MAC.
+        byte[] ip = { 127, 1, 1, 1 }, gateway = { 127, 1, 1, 254 }, mask = { 255, 0, 0, 0 };
         byte[] mac = { 2, 0, 0, 0, 0, 1 };
         byte httpScaling = 0;
         // SNMP: the two keys as sent, padded with '#' to 8 bytes, NMS IP, traps flag, port.
@@ -32,7 +32,7 @@ namespace UnitStandIn
         public Unit()
         {
             for (int i = 0; i < 16; i++) snmp[i] = (byte)"public##private#"[i];
-            new byte[] { 127, 0, 0, 1, 0, 0, 161 }.CopyTo(snmp, 16);
+            new byte[] { 127, 1, 1, 1, 0, 0, 161 }.CopyTo(snmp, 16);
         }
 
         public static ushort Crc(IList<byte> data, int length)
