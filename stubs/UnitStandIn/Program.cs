@@ -22,6 +22,7 @@ namespace UnitStandIn
         [DllImport("libc", SetLastError = true)] static extern int tcgetattr(int fd, byte[] termios);
         [DllImport("libc", SetLastError = true)] static extern int tcsetattr(int fd, int when, byte[] termios);
         [DllImport("libc")] static extern void cfmakeraw(byte[] termios);
+        [DllImport("libc", SetLastError = true)] static extern int tcflush(int fd, int queue);
         [DllImport("libc", SetLastError = true)] static extern nint read(int fd, byte[] buffer, nint count);
         [DllImport("libc", SetLastError = true)] static extern nint write(int fd, byte[] buffer, nint count);
         [DllImport("libc", SetLastError = true)] static extern int poll(ref PollFd fds, nuint count, int timeout);
@@ -29,7 +30,7 @@ namespace UnitStandIn
         [StructLayout(LayoutKind.Sequential)]
         struct PollFd { public int fd; public short events; public short revents; }
 
-        const int O_RDWR = 2, O_NOCTTY = 0x100, POLLIN = 1;
+        const int O_RDWR = 2, O_NOCTTY = 0x100, POLLIN = 1, TCIFLUSH = 0;
         static readonly Unit unit = new Unit();
 
         static int Main(string[] args)
@@ -59,12 +60,14 @@ namespace UnitStandIn
             listener.Start();
             new Thread(() => ServeTcp(listener)) { IsBackground = true }.Start();
             Console.WriteLine("unit stand-in: serial " + link + " -> " + slaveName + ", Modbus TCP 127.0.0.1:502");
-            ServeSerial(master);
+            ServeSerial(master, slave);
             return 0;
         }
 
         // A frame ends when the line has been quiet for 10 ms, as Modbus RTU frames end on silence.
-        static void ServeSerial(int master)
+        // A reply left unread on the line is dropped when the next request comes, as a real port
+        // drops what arrives while nobody has it open.
+        static void ServeSerial(int master, int slave)
         {
             List<byte> frame = new List<byte>();
             byte[] buffer = new byte[512];
@@ -80,7 +83,9 @@ namespace UnitStandIn
                 }
                 byte[] reply = frame.Count > 0 ? unit.HandleRtu(frame.ToArray()) : null;
                 frame.Clear();
-                if (reply != null) write(master, reply, reply.Length);
+                if (reply == null) continue;
+                tcflush(slave, TCIFLUSH);
+                write(master, reply, reply.Length);
             }
         }
 

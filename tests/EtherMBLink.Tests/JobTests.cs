@@ -343,7 +343,7 @@ namespace EtherMBLink.Tests
             {
                 OpenPort(w);
                 w.Click("btContUpdate");
-                Assert.True(w.WaitFor(() => w.Field<int>("SuccessPolls") >= 3));
+                Assert.True(w.WaitFor(() => w.Field<int>("SuccessPolls") >= 3), w.Notice);
                 Assert.Equal(Color.White, w.Do(() => w.Control<Label>("lbOutput1").BackColor));
                 w.Click("btEnableOutput1");
                 Assert.True(w.WaitFor(() => w.Control<Label>("lbOutput1").BackColor == Color.PaleGreen));

@@ -1,0 +1,347 @@
+// The rules the jobs rest on: the CRC, the reply checks, the poll file, the device register, the
+// grid checks, the table's sign and scale, the decoders and the notice categories.
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace EtherMBLink.Tests
+{
+    [Collection("unit")]
+    public class RuleTests
+    {
+        /// <summary>
+        /// Puts a reply in timer1's 1-based receive buffer as it would arrive: the frame, then its
+        /// CRC from the program's ComputeCRC, low byte first (spoilt when goodCrc is false).
+        /// </summary>
+        static void Receive(Window w, int[] frame, bool goodCrc = true)
+        {
+            int[] packet = w.Field<int[]>("PacketBuffer");
+            int[] received = w.Field<int[]>("ReceivedDataArray");
+            w.Do(() => frame.CopyTo(packet, 0));
+            w.SetField("CRCPacketLength", frame.Length);
+            w.Call("ComputeCRC");
+            w.Do(() =>
+            {
+                frame.CopyTo(received, 1);
+                received[frame.Length + 1] = w.Field<byte>("CRCLow") ^ (goodCrc ? 0 : 0xFF);
+                received[frame.Length + 2] = w.Field<byte>("CRCHigh");
+            });
+            w.SetField("Int_RcdDataPointer", frame.Length + 2);
+        }
+
+        static int[] Frame(int length, int command)
+        {
+            int[] frame = Enumerable.Repeat(1, length - 2).ToArray();
+            frame[1] = 0x63;
+            frame[2] = command;
+            return frame;
+        }
+
+        [Theory]
+        [InlineData(new byte[] { 0x01, 0x03, 0x00, 0x00, 0x00, 0x0A }, 0xC5, 0xCD)]
+        [InlineData(new byte[] { 0x11, 0x03, 0x00, 0x6B, 0x00, 0x03 }, 0x76, 0x87)]
+        public void ComputeCrcGivesTheModbusCrcLowByteFirst(byte[] frame, int low, int high)
+        {
+            using (Window w = new Window())
+            {
+                w.Do(() => frame.Select(b => (int)b).ToArray().CopyTo(w.Field<int[]>("PacketBuffer"), 0));
+                w.SetField("CRCPacketLength", frame.Length);
+                w.Call("ComputeCRC");
+                Assert.Equal(low, w.Field<byte>("CRCLow"));
+                Assert.Equal(high, w.Field<byte>("CRCHigh"));
+            }
+        }
+
+        [Theory]
+        [InlineData("TimerBtPressedGetSpecs", "BtPressedGetSpecs", 20, 2, "01003", "02004")]
+        [InlineData("TimerBtSendIP", "BtPressedSendIP", 5, 25, "01006", "02005")]
+        [InlineData("TimerBtGetIP", "BtPressedGetIP", 32, 26, "01007", "02004")]
+        [InlineData("TimerBtPressedSendNewFingerPrint", "BtPressedSendNewFingerPrint", 5, 101, "01008", "02007")]
+        [InlineData("TimerBtSetMAC", "BtPressedSetMAC", 5, 102, "01009", "02008")]
+        [InlineData("TimerBtPressedSetHTTPScaling", "BtPressedSetHTTPScaling", 5, 0x67, "01028", "02004")]
+        [InlineData("TimerBtPressedGetHTTPScaling", "BtPressedGetHTTPScaling", 6, 0x68, "01029", "02004")]
+        [InlineData("TimerBtPressedSetSNMP", "BtPressedSetSNMP", 5, 105, "01031", "02029")]
+        [InlineData("TimerBtPressedGetSNMP", "BtPressedGetSNMP", 32, 106, "01032", "02030")]
+        public void ReplyHandlersRefuseBadCrcWrongLengthAndWrongCommand(string handler, string flag, int length, int command, string success, string failure)
+        {
+            using (Window w = new Window())
+            {
+                Receive(w, Frame(length, command));
+                w.SetField(flag, true);
+                w.Call(handler);
+                Assert.Equal(success, w.Notice);
+                Assert.False(w.Field<bool>(flag));
+
+                Receive(w, Frame(length, command), false);
+                w.Call(handler);
+                Assert.Equal("02006", w.Notice);
+
+                Receive(w, Frame(length + 1, command));
+                w.Call(handler);
+                Assert.Equal(failure, w.Notice);
+
+                Receive(w, Frame(length, command + 1));
+                w.Call(handler);
+                Assert.Equal(failure, w.Notice);
+            }
+        }
+
+        [Fact]
+        public void HttpScalingAndSnmpRepliesFillTheirFields()
+        {
+            using (Window w = new Window())
+            {
+                int[] scaling = Frame(6, 0x68);
+                scaling[3] = 2;
+                Receive(w, scaling);
+                w.Call("TimerBtPressedGetHTTPScaling");
+                Assert.Equal(100, w.Field<int>("HTTPScaling"));
+                Assert.Equal("100", w.Text("cbHTTPScaling"));
+
+                int[] snmp = Frame(32, 0x6A);
+                "comm####secret##".Select(c => (int)c).ToArray().CopyTo(snmp, 3);
+                new[] { 127, 4, 5, 6, 1, 0x1F, 0x90 }.CopyTo(snmp, 19);
+                Receive(w, snmp);
+                w.Call("TimerBtPressedGetSNMP");
+                Assert.Equal("comm", w.Text("tbReadOnlyKey"));
+                Assert.Equal("secret", w.Text("tbReadWriteKey"));
+                Assert.Equal(6m, w.Do(() => w.Control<NumericUpDown>("udSNMPNMSIPAdd4").Value));
+                Assert.True(w.Do(() => w.Control<CheckBox>("cbSNMPEnableTraps").Checked));
+                Assert.Equal(8080m, w.Do(() => w.Control<NumericUpDown>("udSNMPPort").Value));
+            }
+        }
+
+        [Fact]
+        public void SendNewCommKeepsItsRequestAfterAReplyOfTheWrongShape()
+        {
+            using (Window w = new Window())
+            {
+                w.SetField("BtPressedSendNewComm", true);
+                Receive(w, Frame(6, 1));
+                w.Call("TimerBtPressedSendNewComm");
+                Assert.Equal("02005", w.Notice);
+                Assert.True(w.Field<bool>("BtPressedSendNewComm"));
+                Receive(w, Frame(5, 1));
+                w.Call("TimerBtPressedSendNewComm");
+                Assert.Equal("01004", w.Notice);
+                Assert.False(w.Field<bool>("BtPressedSendNewComm"));
+            }
+        }
+
+        [Theory]
+        [InlineData("TimerBtPressedPollI2CCardFP", "BtPressedPollI2CCard", "01016")]
+        [InlineData("TimerBtPressedWriteFingerprint", "BtPressedWriteFingerprint", "01008")]
+        [InlineData("TimerBtPressedPollI2CCardWdg", "BtPressedPollI2CCardWdg", "01014")]
+        [InlineData("TimerBtSetI2CAddMon", "BtPressedSetI2CAddMon", "01010")]
+        [InlineData("TimerBtI2CSinglePoll", "BtPressedI2CSinglePoll", "01014")]
+        public void I2CRepliesAreCheckedByTheirCrc(string handler, string flag, string success)
+        {
+            using (Window w = new Window())
+            {
+                w.SetField(flag, true);
+                Receive(w, new[] { 1, 3, 2, 0, 9 });
+                w.Call(handler);
+                Assert.Equal(success, w.Notice);
+                Assert.False(w.Field<bool>(flag));
+
+                Receive(w, new[] { 1, 3, 2, 0, 9 }, false);
+                w.Call(handler);
+                Assert.Equal("02010", w.Notice);
+
+                w.SetField("Int_RcdDataPointer", 0);
+                w.Call(handler);
+                Assert.Equal("02011", w.Notice);
+            }
+        }
+
+        [Fact]
+        public void PollFileThatIsMissingOrCutShortOrNotSavedReportsAnError()
+        {
+            using (Window w = new Window())
+            {
+                string folder = Environment.CurrentDirectory;
+                w.SetField("FileToLoad", Path.Combine(folder, "NoSuchFile.dmp"));
+                w.Call("LoadModbusPollConfigFile");
+                Assert.Equal("02025", w.Notice);
+
+                string cut = Path.Combine(Path.GetTempPath(), "etherMBLink-cut.dmp");
+                File.WriteAllLines(cut, File.ReadAllLines(Path.Combine(folder, "EtherMBLinkDefault.dmp")).Take(40));
+                w.SetField("FileToLoad", cut);
+                w.Call("LoadModbusPollConfigFile");
+                Assert.Equal("02025", w.Notice);
+                File.Delete(cut);
+
+                // The save dialog is driven and cancelled, as a user would.
+                w.ClickThroughDialog("btModMonSave", "saveFileDialog2", null);
+                Assert.True(w.WaitNotice("02026"), w.Notice);
+            }
+        }
+
+        [Fact]
+        public void DeviceRegisterLooksUpCodesAndRefusesABadFile()
+        {
+            using (Window w = new Window())
+            {
+                w.SetText("tbDeviceCode", "300");
+                Assert.Equal("EtherMBLink", w.Text("tbDevicePartNo"));
+                Assert.Equal("Serial/Ethernet Modbus Link Unit", w.Text("tbDeviceDescription"));
+                w.SetText("tbDeviceCode", "999");
+                Assert.Equal("Device Definition Not Found - Software Upgrade Required !", w.Text("tbDeviceDescription"));
+
+                string folder = Path.Combine(Path.GetTempPath(), "etherMBLink-register");
+                Directory.CreateDirectory(folder);
+                File.WriteAllLines(Path.Combine(folder, "DeviceRegister.ini"), File.ReadAllLines("DeviceRegister.ini").Take(8));
+                w.SetField("InstallPath", folder);
+                w.Call("InitialiseDIIOProgrammer");
+                Assert.Equal("02012", w.Notice);
+                File.WriteAllText(Path.Combine(folder, "DeviceRegister.ini"), "[Some Other File]\n");
+                w.Call("InitialiseDIIOProgrammer");
+                Assert.Equal("02012", w.Notice);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Theory]
+        [InlineData(2, "0", "1")]
+        [InlineData(2, "256", "255")]
+        [InlineData(3, "127.0.300.1", "127.0.0.1")]
+        [InlineData(4, "0", "1")]
+        [InlineData(4, "9981", "9980")]
+        [InlineData(5, "0", "1")]
+        [InlineData(5, "31", "30")]
+        public void ControlGridClampsOutOfRangeCells(int column, string typed, string kept)
+        {
+            using (Window w = new Window())
+            {
+                w.EndEdit("dgModMonControl", column, 5, typed);
+                Assert.Equal(kept, Convert.ToString(w.Cell("dgModMonControl", column, 5)));
+            }
+        }
+
+        [Fact]
+        public void ControlGridRefusesTextThatIsNoNumber()
+        {
+            using (Window w = new Window())
+            {
+                foreach (int column in new[] { 2, 4, 5 })
+                {
+                    w.SetText("tbNoticeCode", "");
+                    w.EndEdit("dgModMonControl", column, 2, "ten");
+                    Assert.Equal("02021", w.Notice);
+                    Assert.Equal("1", Convert.ToString(w.Cell("dgModMonControl", column, 2)));
+                }
+                w.EndEdit("dgModMonControl", 3, 2, "a.b.c.d");
+                Assert.Equal("0.0.0.0", Convert.ToString(w.Cell("dgModMonControl", 3, 2)));
+                Assert.Equal(1, w.Field<int[]>("ModbusPollStart")[3]);
+            }
+        }
+
+        [Fact]
+        public void MonitorTableAppliesSignAndScale()
+        {
+            using (Window w = new Window())
+            {
+                w.Do(() =>
+                {
+                    w.Field<string[,]>("ModbusPollRegistersValue")[1, 1] = "65535";
+                    w.Field<decimal[,]>("ModbusPollRegistersScale")[1, 1] = 0.1m;
+                    w.Field<string[,]>("ModbusPollRegistersValue")[1, 2] = "300";
+                    w.Field<decimal[,]>("ModbusPollRegistersScale")[1, 2] = 0.5m;
+                });
+                w.Call("UpdateModMonTable");
+                Assert.Equal(6553.5m, Convert.ToDecimal(w.Cell("dgModbusMonitor", 4, 0)));
+                Assert.Equal(150m, Convert.ToDecimal(w.Cell("dgModbusMonitor", 4, 1)));
+                w.Click("rbModMonSigned");
+                w.Call("UpdateModMonTable");
+                Assert.Equal(-0.1, Convert.ToDouble(w.Cell("dgModbusMonitor", 4, 0)), 6);
+                Assert.Equal(150.0, Convert.ToDouble(w.Cell("dgModbusMonitor", 4, 1)), 6);
+            }
+        }
+
+        [Theory]
+        [InlineData("5", "05.0")]
+        [InlineData("12", "12.0")]
+        [InlineData("1.5", "01.5")]
+        [InlineData("27.3", "27.3")]
+        [InlineData("123.4", "123.4")]
+        public void AddOneDecimalTextPadsShortValues(string value, string shown)
+        {
+            using (Window w = new Window())
+            {
+                Assert.Equal(shown, w.Call("AddOneDecimalText", decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture)));
+            }
+        }
+
+        [Fact]
+        public void DecodersFillTheReadingsAndLamps()
+        {
+            using (Window w = new Window())
+            {
+                int[] packet = w.Field<int[]>("PacketBuffer");
+                w.Do(() => { Array.Clear(packet, 0, 70); packet[5] = 0x01; packet[6] = 0x11; packet[61] = 0x00; packet[62] = 0x78; });
+                w.Call("DecodePacket1");
+                Assert.Equal("27.3", w.Text("tbPS1Vout"));
+                Assert.Equal("12", w.Text("tbPS1MfiBCT"));
+                Assert.Equal("00.0", w.Text("tbPS1IBat"));
+
+                w.Do(() => { packet[3] = 0x01; packet[4] = 0x02; });
+                w.Call("DecodePacket2");
+                Assert.Equal("258", w.Text("tbPS1_Watchdog"));
+
+                w.Do(() => { packet[3] = 0x01; packet[4] = 0x40; packet[5] = 0x24; packet[6] = 0x04; });
+                w.Call("DecodePacket3");
+                Assert.Equal(Color.PaleGreen, w.Do(() => w.Control<Label>("lbPS1CC").BackColor));
+                Assert.Equal("-", w.Text("lbPS1TempSign"));
+                Assert.Equal(Color.PaleGreen, w.Do(() => w.Control<Label>("lbPS1BCTJEnabled").BackColor));
+                Assert.Equal(Color.Tomato, w.Do(() => w.Control<Label>("lbPS1BatBad").BackColor));
+                Assert.Equal(Color.PaleGreen, w.Do(() => w.Control<Label>("lbOutput1").BackColor));
+                Assert.Equal(Color.White, w.Do(() => w.Control<Label>("lbOutput2").BackColor));
+                Assert.Equal(Color.White, w.Do(() => w.Control<Label>("lbPS1BattCharging").BackColor));
+            }
+        }
+
+        [Theory]
+        [InlineData("00000", "Notice", "Orange", "No Errors")]
+        [InlineData("01026", "Success", "Green", "File successfully loaded.")]
+        [InlineData("02025", "Error", "Red", "Error loading file.")]
+        [InlineData("03013", "Notice", "Orange", "Updating of Information")]
+        public void NoticeCodesGetTheirCategoryColourAndText(string code, string type, string colour, string text)
+        {
+            using (Window w = new Window())
+            {
+                w.SetField("ErrorSuccessCode", code);
+                w.Call("GlobalErrorCode");
+                Assert.Equal(code, w.Notice);
+                Assert.Equal(type, w.Text("tbNoticeType"));
+                Assert.Equal(Color.FromName(colour), w.Do(() => w.Control<TextBox>("tbNoticeType").BackColor));
+                Assert.StartsWith(text, w.Text("tbNoticeDescription"));
+            }
+        }
+
+        [Fact]
+        public void SnmpKeyBoxesRefusePunctuationAndShortKeys()
+        {
+            using (Window w = new Window())
+            {
+                KeyPressEventArgs bang = new KeyPressEventArgs('!');
+                KeyPressEventArgs letter = new KeyPressEventArgs('k');
+                w.Call("tbReadOnlyKey_KeyPress", null, bang);
+                w.Call("tbReadWriteKey_KeyPress", null, letter);
+                Assert.True(bang.Handled);
+                Assert.False(letter.Handled);
+
+                w.SetText("tbReadOnlyKey", "ab");
+                w.Call("tbReadOnlyKey_Leave", null, EventArgs.Empty);
+                Assert.Equal("public", w.Text("tbReadOnlyKey"));
+                Assert.Equal("02027", w.Notice);
+                w.SetText("tbReadWriteKey", "x");
+                w.Call("tbReadWriteKey_Leave", null, EventArgs.Empty);
+                Assert.Equal("private", w.Text("tbReadWriteKey"));
+                Assert.Equal("02028", w.Notice);
+            }
+        }
+    }
+}
