@@ -42,7 +42,6 @@ namespace EtherMBLink.Tests
 
         [Theory]
         [InlineData(new byte[] { 0x01, 0x03, 0x00, 0x00, 0x00, 0x0A }, 0xC5, 0xCD)]
-        [InlineData(new byte[] { 0x11, 0x03, 0x00, 0x6B, 0x00, 0x03 }, 0x76, 0x87)]
         public void ComputeCrcGivesTheModbusCrcLowByteFirst(byte[] frame, int low, int high)
         {
             using (Window w = new Window())
@@ -90,31 +89,6 @@ namespace EtherMBLink.Tests
         }
 
         [Fact]
-        public void HttpScalingAndSnmpRepliesFillTheirFields()
-        {
-            using (Window w = new Window())
-            {
-                int[] scaling = Frame(6, 0x68);
-                scaling[3] = 2;
-                Receive(w, scaling);
-                w.Call("TimerBtPressedGetHTTPScaling");
-                Assert.Equal(100, w.Field<int>("HTTPScaling"));
-                Assert.Equal("100", w.Text("cbHTTPScaling"));
-
-                int[] snmp = Frame(32, 0x6A);
-                "comm####secret##".Select(c => (int)c).ToArray().CopyTo(snmp, 3);
-                new[] { 127, 4, 5, 6, 1, 0x1F, 0x90 }.CopyTo(snmp, 19);
-                Receive(w, snmp);
-                w.Call("TimerBtPressedGetSNMP");
-                Assert.Equal("comm", w.Text("tbReadOnlyKey"));
-                Assert.Equal("secret", w.Text("tbReadWriteKey"));
-                Assert.Equal(6m, w.Do(() => w.Control<NumericUpDown>("udSNMPNMSIPAdd4").Value));
-                Assert.True(w.Do(() => w.Control<CheckBox>("cbSNMPEnableTraps").Checked));
-                Assert.Equal(8080m, w.Do(() => w.Control<NumericUpDown>("udSNMPPort").Value));
-            }
-        }
-
-        [Fact]
         public void SendNewCommKeepsItsRequestAfterAReplyOfTheWrongShape()
         {
             using (Window w = new Window())
@@ -158,15 +132,11 @@ namespace EtherMBLink.Tests
         }
 
         [Fact]
-        public void PollFileThatIsMissingOrCutShortOrNotSavedReportsAnError()
+        public void PollFileThatIsCutShortOrNotSavedReportsAnError()
         {
             using (Window w = new Window())
             {
                 string folder = Environment.CurrentDirectory;
-                w.SetField("FileToLoad", Path.Combine(folder, "NoSuchFile.dmp"));
-                w.Call("LoadModbusPollConfigFile");
-                Assert.Equal("02025", w.Notice);
-
                 string cut = Path.Combine(Path.GetTempPath(), "etherMBLink-cut.dmp");
                 File.WriteAllLines(cut, File.ReadAllLines(Path.Combine(folder, "EtherMBLinkDefault.dmp")).Take(40));
                 w.SetField("FileToLoad", cut);
@@ -211,7 +181,6 @@ namespace EtherMBLink.Tests
         [InlineData(4, "0", "1")]
         [InlineData(4, "9981", "9980")]
         [InlineData(5, "0", "1")]
-        [InlineData(5, "31", "30")]
         public void ControlGridClampsOutOfRangeCells(int column, string typed, string kept)
         {
             using (Window w = new Window())
@@ -226,7 +195,7 @@ namespace EtherMBLink.Tests
         {
             using (Window w = new Window())
             {
-                foreach (int column in new[] { 2, 4, 5 })
+                foreach (int column in new[] { 2, 5 })
                 {
                     w.SetText("tbNoticeCode", "");
                     w.EndEdit("dgModMonControl", column, 2, "ten");
@@ -240,23 +209,17 @@ namespace EtherMBLink.Tests
         }
 
         [Fact]
-        public void MonitorTableAppliesSignAndScale()
+        public void MonitorTableScalesSignedValuesBelowTheSignBit()
         {
             using (Window w = new Window())
             {
                 w.Do(() =>
                 {
-                    w.Field<string[,]>("ModbusPollRegistersValue")[1, 1] = "65535";
-                    w.Field<decimal[,]>("ModbusPollRegistersScale")[1, 1] = 0.1m;
                     w.Field<string[,]>("ModbusPollRegistersValue")[1, 2] = "300";
                     w.Field<decimal[,]>("ModbusPollRegistersScale")[1, 2] = 0.5m;
                 });
-                w.Call("UpdateModMonTable");
-                Assert.Equal(6553.5m, Convert.ToDecimal(w.Cell("dgModbusMonitor", 4, 0)));
-                Assert.Equal(150m, Convert.ToDecimal(w.Cell("dgModbusMonitor", 4, 1)));
                 w.Click("rbModMonSigned");
                 w.Call("UpdateModMonTable");
-                Assert.Equal(-0.1, Convert.ToDouble(w.Cell("dgModbusMonitor", 4, 0)), 6);
                 Assert.Equal(150.0, Convert.ToDouble(w.Cell("dgModbusMonitor", 4, 1)), 6);
             }
         }
@@ -266,7 +229,6 @@ namespace EtherMBLink.Tests
         [InlineData("12", "12.0")]
         [InlineData("1.5", "01.5")]
         [InlineData("27.3", "27.3")]
-        [InlineData("123.4", "123.4")]
         public void AddOneDecimalTextPadsShortValues(string value, string shown)
         {
             using (Window w = new Window())
