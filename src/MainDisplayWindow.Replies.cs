@@ -19,18 +19,23 @@ namespace DIIOToolbox
             {
                 return FailCode;
             }
+            return ReplyCrcMatches() ? SuccessCode : "02006";
+        }
+
+        /// <summary>
+        /// Copies the received bytes before the CRC to PacketBuffer and compares their CRC with the
+        /// last two bytes received, low then high.
+        /// </summary>
+        private bool ReplyCrcMatches()
+        {
             for (x = 1; x <= Int_RcdDataPointer - 2; x++)
             {
                 PacketBuffer[x - 1] = ReceivedDataArray[x];
             }
             CRCPacketLength = (Int_RcdDataPointer - 2);
             ComputeCRC();
-            if ((CRCLow == ReceivedDataArray[Int_RcdDataPointer - 1])
-                && (CRCHigh == ReceivedDataArray[Int_RcdDataPointer]))
-            {
-                return SuccessCode;
-            }
-            return "02006";
+            return (CRCLow == ReceivedDataArray[Int_RcdDataPointer - 1])
+                && (CRCHigh == ReceivedDataArray[Int_RcdDataPointer]);
         }
 
         // Acknowledgement of a new Modbus to HTTP scaling factor.
@@ -131,20 +136,7 @@ namespace DIIOToolbox
         {
             if (Int_RcdDataPointer > 2)
             {
-                for (x = 1; x <= Int_RcdDataPointer - 2; x++)
-                {
-                    PacketBuffer[x - 1] = ReceivedDataArray[x];
-                }
-                CRCPacketLength = (Int_RcdDataPointer - 2);
-                ComputeCRC();
-                if ((CRCLow == ReceivedDataArray[Int_RcdDataPointer - 1]) && (CRCHigh == ReceivedDataArray[Int_RcdDataPointer]))
-                {
-                    ErrorSuccessCode = SuccessCode;
-                }
-                else
-                {
-                    ErrorSuccessCode = "02010";
-                }
+                ErrorSuccessCode = ReplyCrcMatches() ? SuccessCode : "02010";
             }
             else
             {
