@@ -44,7 +44,7 @@ namespace EtherMBLink.Tests
 
         public Window()
         {
-            if (uiThread == null || !uiThread.IsAlive)
+            if (uiThread == null)
             {
                 ManualResetEvent ready = new ManualResetEvent(false);
                 uiThread = new Thread(() => { marshal = new Control(); marshal.CreateControl(); ready.Set(); Application.Run(); });
@@ -56,8 +56,6 @@ namespace EtherMBLink.Tests
             Form = Do(() => { MainDisplayWindow form = new MainDisplayWindow(); form.Show(); return form; });
         }
 
-        public static bool UiRunning { get { return uiThread != null && uiThread.IsAlive; } }
-
         public T Do<T>(Func<T> work) { return (T)marshal.Invoke(work); }
         public void Do(Action work) { marshal.Invoke(work); }
         public void Later(Action work) { marshal.BeginInvoke(work); }
@@ -67,7 +65,6 @@ namespace EtherMBLink.Tests
             Stopwatch watch = Stopwatch.StartNew();
             while (watch.ElapsedMilliseconds < milliseconds)
             {
-                if (!UiRunning) return false;
                 if (Do(condition)) return true;
                 Thread.Sleep(20);
             }
@@ -164,7 +161,7 @@ namespace EtherMBLink.Tests
 
         public void Dispose()
         {
-            if (UiRunning) Do(() => { Form.Close(); Form.Dispose(); });
+            Do(() => { Form.Close(); Form.Dispose(); });
         }
     }
 }
