@@ -1,4 +1,4 @@
-// One test a job of ../shared/JOBS.md, through the program's own form against the device
+// One test a job, through the program's own form against the device
 // stand-in (serial on COM1, Modbus TCP on 127.0.0.1). The stand-in keeps its state for the whole
 // run, so a test that changes the unit's address or identity puts it back.
 using System;
