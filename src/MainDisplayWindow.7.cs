@@ -420,9 +420,10 @@ namespace DIIOToolbox
 			}
 			//Update Monitor Table
 			z = 1;
-			// Relabels the 30 monitor rows for the table being shown. Fn3 addresses get a 40000
-			// offset, so start 5 gives 40005..40034; Fn1 shows the raw numbers 5..34.
-			while (z <= 30) {
+			// Relabels the rows the monitor table holds now, one per register of the table being
+			// shown. Fn3 addresses get a 40000 offset, so start 5 gives 40005, 40006, ...; Fn1
+			// shows the raw numbers 5, 6, ...
+			while (z <= dgModbusMonitor.Rows.Count) {
 				Str_Element = System.Convert.ToString (dgModMonControl [6, CurrentModMonTable - 1].Value);
 				if (Str_Element == "Fn1") {
 					dgModbusMonitor [1, z - 1].Value = ModbusPollStart [CurrentModMonTable] + z - 1;

@@ -136,6 +136,42 @@ namespace EtherMBLink.Tests
         }
 
         /// <summary>
+        /// Edits a cell as a user does: its tab pages to the front, the grid focused, the cell made
+        /// current (the EditOnEnter grids then begin the edit), and the text typed into the grid's
+        /// editing control, or the check box set. The edit ends as the user moves on.
+        /// </summary>
+        public void Type(string grid, int column, int row, object value)
+        {
+            Do(() =>
+            {
+                DataGridView view = Control<DataGridView>(grid);
+                for (Control parent = view.Parent; parent != null; parent = parent.Parent)
+                    if (parent is TabPage) ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+                view.Focus();
+                view.CurrentCell = view[column, row];
+                view.BeginEdit(true);
+                if (view.EditingControl == null)
+                    ((IDataGridViewEditingCell)view.CurrentCell).EditingCellFormattedValue = value;
+                else
+                {
+                    view.EditingControl.Focus();
+                    view.EditingControl.Text = (string)value;
+                }
+            });
+        }
+
+        /// <summary>Presses a key in the grid's editing control, handed on as the message loop does.</summary>
+        public void Press(string grid, Keys key)
+        {
+            Do(() =>
+            {
+                Control editing = Control<DataGridView>(grid).EditingControl;
+                Message down = Message.Create(editing.Handle, 0x0100, (IntPtr)key, IntPtr.Zero);
+                editing.PreProcessMessage(ref down);
+            });
+        }
+
+        /// <summary>
         /// Clicks a button whose handler opens a file dialog, then types the file name into Mono's
         /// dialog and presses its Save / Open button (or Cancel when file is null).
         /// </summary>

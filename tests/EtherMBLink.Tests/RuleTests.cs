@@ -209,6 +209,21 @@ namespace EtherMBLink.Tests
         }
 
         [Fact]
+        public void ControlGridEditWhileAShortSetIsShownRelabelsOnlyItsRows()
+        {
+            using (Window w = new Window())
+            {
+                w.Type("dgModMonControl", 5, 0, "10");
+                w.Press("dgModMonControl", Keys.Enter);
+                w.Click("rbModMonDisplay01");
+                Assert.Equal(10, w.Do(() => w.Control<DataGridView>("dgModbusMonitor").Rows.Count));
+                w.Type("dgModMonControl", 1, 0, "Ten registers");
+                w.Press("dgModMonControl", Keys.Enter);
+                Assert.Equal(Enumerable.Range(40001, 10), Enumerable.Range(0, 10).Select(row => Convert.ToInt32(w.Cell("dgModbusMonitor", 1, row))));
+            }
+        }
+
+        [Fact]
         public void MonitorTableScalesSignedValuesBelowTheSignBit()
         {
             using (Window w = new Window())
