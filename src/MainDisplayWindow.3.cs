@@ -517,7 +517,7 @@ namespace DIIOToolbox
 			this.MBMonitor.TabIndex = 3;
 			this.MBMonitor.Text = "Modbus Monitor   ";
 			this.MBMonitor.UseVisualStyleBackColor = true;
-			this.MBMonitor.Enter += new System.EventHandler(this.MainTab6_Entered);
+			this.Tab_MainTabControl.SelectedIndexChanged += new System.EventHandler(this.MainTab6_Entered);
 			// 
 			// pnModbusMonitor
 			// 

@@ -489,9 +489,13 @@ namespace DIIOToolbox
 
 		}
 
+		// Wired to the tab control's selection, not to the page's Enter, which Mono raises again
+		// each time the focus comes back into the page, even in the middle of a grid's cell move.
 		private void MainTab6_Entered (object sender, EventArgs e)
 		{
-			PopulateModMonTable ();
+			if (Tab_MainTabControl.SelectedTab == MBMonitor) {
+				PopulateModMonTable ();
+			}
 		}
 
 		private void MainTab7_Entered (object sender, EventArgs e)

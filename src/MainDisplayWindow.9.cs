@@ -611,6 +611,11 @@ namespace DIIOToolbox
             alternating.BackColor = Color.Azure;
             dgModMonDescriptions.AlternatingRowsDefaultCellStyle = alternating;
             DataGridViewRowCollection modMonDescrRows = dgModMonDescriptions.Rows;
+            // In EditOnEnter mode the grid begins an edit by itself whenever its current cell is
+            // set, keeping the enable value of that moment; ending such an edit would write that
+            // old value back and copy it to ModbusPollEnable, so it is dropped here and after
+            // the refill.
+            dgModMonDescriptions.CancelEdit();
             modMonDescrRows.Clear();
 
             for (z = 1; z <= 28; z++)
@@ -622,6 +627,7 @@ namespace DIIOToolbox
                 dgModMonDescriptions[2, z-1].Value = Convert.ToString(ModbusPollDescription[z]);
 
             }//z=
+            dgModMonDescriptions.CancelEdit();
         }//PopulateModMonTable
 
 

@@ -224,6 +224,36 @@ namespace EtherMBLink.Tests
         }
 
         [Fact]
+        public void MonitorGridKeepsADescriptionEndedWithEnter()
+        {
+            using (Window w = new Window())
+            {
+                w.Click("rbModMonDisplay01");
+                w.Type("dgModbusMonitor", 2, 0, "Raw count");
+                w.Press("dgModbusMonitor", Keys.Enter);
+                Assert.Equal("Raw count", w.Field<string[,]>("ModbusPollRegistersDesc")[1, 1]);
+                Assert.Equal("Raw count", Convert.ToString(w.Cell("dgModbusMonitor", 2, 0)));
+            }
+        }
+
+        [Fact]
+        public void EnableTicksOnEitherGridOutliveTheModbusMonitorTab()
+        {
+            using (Window w = new Window())
+            {
+                w.Type("dgModMonControl", 0, 0, true);
+                w.Type("dgModMonControl", 1, 0, "Set one");
+                w.Click("rbModMonDisplay01");
+                Assert.True(w.Field<bool[]>("ModbusPollEnable")[1]);
+
+                w.Type("dgModMonDescriptions", 0, 2, true);
+                w.Click("rbModMonDisplay03");
+                Assert.True(w.Field<bool[]>("ModbusPollEnable")[1]);
+                Assert.True(w.Field<bool[]>("ModbusPollEnable")[3]);
+            }
+        }
+
+        [Fact]
         public void MonitorTableScalesSignedValuesBelowTheSignBit()
         {
             using (Window w = new Window())
