@@ -152,20 +152,12 @@ namespace DIIOToolbox
 
                 SaveLogTX();
                 serialPort1.Write(TxDBuffer, 0, CRCPacketLength + 2);
-                TimeoutCounter = 7;
-                timer1.Enabled = true;
-                Int_Timer1Counter = 0;
-
-                TBx_RcdToChar.Text = "";
-                Int_RcdDataPointer = 0;
+                EnableTimer();
             }
             else
             {
                 ErrorSuccessCode = "02003";
                 GlobalErrorCode();
-                tbNoticeCode.Text = ErrorSuccessCode;
-                tbNoticeType.Text = ErrorSuccessType;
-                tbNoticeDescription.Text = ErrorSuccessDescription;
             }
         }
     }
