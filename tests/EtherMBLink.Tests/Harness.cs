@@ -89,6 +89,13 @@ namespace EtherMBLink.Tests
         public void SetText(string control, string text) { Do(() => { Control<Control>(control).Text = text; }); }
         public void SetValue(string upDown, decimal value) { Do(() => { Control<NumericUpDown>(upDown).Value = value; }); }
 
+        /// <summary>Brings the tab pages that hold the control to the front, as a user picks the tabs.</summary>
+        static void Front(Control target)
+        {
+            for (Control parent = target.Parent; parent != null; parent = parent.Parent)
+                if (parent is TabPage) ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+        }
+
         /// <summary>
         /// Brings the control's tab pages to the front and clicks it as a user would, the click
         /// taking the focus (so that a grid left in edit mode ends its edit first).
@@ -98,8 +105,7 @@ namespace EtherMBLink.Tests
             Do(() =>
             {
                 ButtonBase target = Control<ButtonBase>(button);
-                for (Control parent = target.Parent; parent != null; parent = parent.Parent)
-                    if (parent is TabPage) ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+                Front(target);
                 target.Focus();
                 if (target is Button) ((Button)target).PerformClick(); else ((RadioButton)target).Checked = true;
             });
@@ -111,8 +117,7 @@ namespace EtherMBLink.Tests
             return Do(() =>
             {
                 Control target = Control<Control>(name);
-                for (Control parent = target.Parent; parent != null; parent = parent.Parent)
-                    if (parent is TabPage) ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+                Front(target);
                 return target.Visible;
             });
         }
@@ -145,8 +150,7 @@ namespace EtherMBLink.Tests
             Do(() =>
             {
                 DataGridView view = Control<DataGridView>(grid);
-                for (Control parent = view.Parent; parent != null; parent = parent.Parent)
-                    if (parent is TabPage) ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+                Front(view);
                 view.Focus();
                 view.CurrentCell = view[column, row];
                 view.BeginEdit(true);
