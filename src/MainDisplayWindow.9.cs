@@ -541,6 +541,8 @@ namespace DIIOToolbox
                dgModMonControl[7, x-1].Value = ModbusPollFailed[x];
                 dgModMonControl[8, x-1].Value = ModbusPollSuccess[x];
             }
+            // The edit the grid began by itself on the first row is dropped, as in PopulateModMonTable.
+            dgModMonControl.CancelEdit();
 
         }//PopulateModMonConfigTable
 

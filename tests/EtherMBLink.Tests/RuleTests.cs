@@ -250,6 +250,10 @@ namespace EtherMBLink.Tests
                 w.Click("rbModMonDisplay03");
                 Assert.True(w.Field<bool[]>("ModbusPollEnable")[1]);
                 Assert.True(w.Field<bool[]>("ModbusPollEnable")[3]);
+
+                w.Click("btModMonResetStats");
+                w.Type("dgModMonControl", 1, 2, "Set three");
+                Assert.True(w.Field<bool[]>("ModbusPollEnable")[1]);
             }
         }
 
