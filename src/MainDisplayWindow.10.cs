@@ -60,6 +60,7 @@ public void SetCurrentModMonTableIndex() {
 /// </summary>
 private void SendPollPing(string IPAddressToPing) {
 
+ 	pingSender1.PingCompleted -= new PingCompletedEventHandler(pingSender1_Complete);
  	pingSender1.PingCompleted += new PingCompletedEventHandler(pingSender1_Complete);
 
 	byte[]             Buffer;
@@ -138,6 +139,7 @@ private void pingSender1_Complete(Object sender, PingCompletedEventArgs  e) {
 /// </summary>
 private void SendWritePing(string IPAddressToPing) {
 
+ 	pingSender2.PingCompleted -= new PingCompletedEventHandler(pingSender2_Complete);
  	pingSender2.PingCompleted += new PingCompletedEventHandler(pingSender2_Complete);
 
 	byte[]             Buffer;
@@ -195,7 +197,7 @@ private void pingSender2_Complete(Object sender, PingCompletedEventArgs  e) {
  /// flag, depending on MBTCPProcessingWrite.
  /// </summary>
  public void MbTCPComms(string IPAddress, int ModbusAddress, int StartAddress, int Length, int FunctionCode, int DataToTransmit) {
-   TcpClient tcPclient;
+   TcpClient tcPclient = null;
    NetworkStream networkStream;
    int BytesReceived;
    byte[] TempArray = new byte[5];
@@ -354,6 +356,11 @@ private void pingSender2_Complete(Object sender, PingCompletedEventArgs  e) {
 		tbModPolInd2.BackColor = Color.Red;
 		lbModMonCommsInd1.Text = "Communications Failure.";
 		lbModMonCommsInd2.Text = "Communications Failure.";
+  }
+  finally {
+      // A read that times out or a short reply ends in a catch, so the client, and its stream
+      // with it, is closed here on every path.
+      if (tcPclient != null) tcPclient.Close();
   }
 }
 

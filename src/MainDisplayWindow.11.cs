@@ -455,8 +455,9 @@ namespace DIIOToolbox
 
         private void SendPSMonitorPing(string IPAddressToPing)
         {
-            // A handler is added on every call. Repeated pings would add the same handler again,
-            // so it would run once for each time it was added.
+            // The handler is taken off before it is added, so that it runs once for each reply
+            // however many pings were sent.
+            pingSender3.PingCompleted -= new PingCompletedEventHandler(pingSender3_Complete);
             pingSender3.PingCompleted += new PingCompletedEventHandler(pingSender3_Complete);
             string data = "................................";
             byte[] buffer = Encoding.ASCII.GetBytes(data);
@@ -514,6 +515,10 @@ namespace DIIOToolbox
     {
         byte[] PacketBufferToTransmit;
         byte[] BytesToWrder;
+        // A key box that was never left, such as one a Get without answer emptied, gets the same
+        // default back as on leaving it, so every key sent is the one shown.
+        tbReadOnlyKey_Leave(sender, e);
+        tbReadWriteKey_Leave(sender, e);
         DisableAllButtons();
         ErrorSuccessCode = "03005";
         GlobalErrorCode();
@@ -565,8 +570,8 @@ namespace DIIOToolbox
             CRCPacketLength = 30;
 
             // A key of 4 to 8 characters is copied, and any unused places up to 8 are padded with
-            // '#'. For example, "abcd" becomes "abcd####". If the text is shorter than 4 or longer
-            // than 8, the array keeps whatever it held from before.
+            // '#'. For example, "abcd" becomes "abcd####". The boxes take at most 8 characters,
+            // and a shorter key than 4 was put back to its default above.
             if (tbReadOnlyKey.Text.Length == 4)
             {
                 for (x = 0; x < 4; x++)

@@ -454,10 +454,16 @@ namespace DIIOToolbox
 			SetCurrentModMonTableIndex ();
 			x = 0;
 			// Only the first ModbusPollLength rows are read back. A scale cell that does not
-			// convert to decimal throws here, because this handler has no catch.
+			// convert to decimal gets the scale it held before back, with notice 02021.
 			while (x < ModbusPollLength[CurrentModMonTable]) {
 				ModbusPollRegistersDesc [CurrentModMonTable, x + 1] = System.Convert.ToString (dgModbusMonitor [2, x].Value);
-				ModbusPollRegistersScale [CurrentModMonTable, x + 1] = System.Convert.ToDecimal(dgModbusMonitor [3, x].Value);
+				try {
+					ModbusPollRegistersScale [CurrentModMonTable, x + 1] = System.Convert.ToDecimal(dgModbusMonitor [3, x].Value);
+				} catch (Exception) {
+					dgModbusMonitor [3, x].Value = ModbusPollRegistersScale [CurrentModMonTable, x + 1];
+					ErrorSuccessCode = "02021";
+					GlobalErrorCode ();
+				}
 				ModbusPollRegistersUnits [CurrentModMonTable, x + 1] = System.Convert.ToString (dgModbusMonitor [5, x].Value);
 				x++;
 			}

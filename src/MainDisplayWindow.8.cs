@@ -169,22 +169,23 @@ namespace DIIOToolbox
                             }
                         }
 
-                        // The counter is kept only as text in the box. The text must parse as an
-                        // Int16, so an empty box or a count above 32767 makes the conversion
-                        // throw.
-                        MCount = System.Convert.ToInt16(tbSuccessPolls.Text) + 1;
+                        // The counter is kept only as text in the box, so an empty box makes the
+                        // conversion throw.
+                        MCount = System.Convert.ToInt32(tbSuccessPolls.Text) + 1;
                         tbSuccessPolls.Text = System.Convert.ToString(MCount);
                     }
                     else
                     {
                         // A failed Modbus exchange counts as a failed poll, the same as a failed
                         // ping.
-                        OCount = System.Convert.ToInt16(tbFailedPolls.Text) + 1;
+                        OCount = System.Convert.ToInt32(tbFailedPolls.Text) + 1;
                         tbFailedPolls.Text = System.Convert.ToString(OCount);
                         if (MBTCPPSMonContUpdate == false)
                         {
                             tmPSModbusTCPMonitor.Enabled = false;
                             PSModbusTCPMonitorStep = 1;
+                            ErrorSuccessCode = "02004";
+                            GlobalErrorCode();
                         }
                         else
                         {
@@ -198,7 +199,7 @@ namespace DIIOToolbox
                 {
                     // The device did not answer the ping, so no Modbus request is sent for this
                     // step.
-                    OCount = System.Convert.ToInt16(tbFailedPolls.Text) + 1;
+                    OCount = System.Convert.ToInt32(tbFailedPolls.Text) + 1;
                     tbFailedPolls.Text = System.Convert.ToString(OCount);
                     if (MBTCPPSMonContUpdate == false)
                     {
@@ -245,8 +246,11 @@ namespace DIIOToolbox
             else
             {
                 MBTCPProcessingPoll = true;
+                // Each slot is looked at once at most, so a tick that finds no enabled slot with
+                // an IP address ends instead of going round for ever.
+                int SlotsLeft = 28;
 
-                while (true)
+                while (SlotsLeft-- > 0)
                 {
 
                     if (ModbusPollEnable[EtherPollControl] == true)

@@ -279,8 +279,8 @@ namespace DIIOToolbox
             btUpdateOnce.Enabled=false;
             btContUpdate.Enabled=false;
             btEnableOutput1.Enabled=false;
-            btEnableOutput1.Enabled=false;
-            btDisableOutput2.Enabled=false;
+            btDisableOutput1.Enabled=false;
+            btEnableOutput2.Enabled=false;
             btDisableOutput2.Enabled=false;
             btListCommPorts.Enabled=false;
             btOpenCommPort.Enabled=false;
@@ -341,6 +341,15 @@ namespace DIIOToolbox
             udPSMonIPAdd3.Enabled=true;
             udPSMonIPAdd4.Enabled=true;
             udMonitorAdd.Enabled=true;
+            // The output buttons are only in use while the supply monitor updates continuously,
+            // and a command sent from them keeps them off until tmPSMonDigiButtonDisable ticks.
+            if ((ContinuousUpdate || MBTCPPSMonContUpdate) && !tmPSMonDigiButtonDisable.Enabled)
+            {
+                btEnableOutput1.Enabled=true;
+                btDisableOutput1.Enabled=true;
+                btEnableOutput2.Enabled=true;
+                btDisableOutput2.Enabled=true;
+            }
 
         }
 

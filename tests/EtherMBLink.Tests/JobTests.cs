@@ -5,6 +5,10 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.IO.Ports;
+using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -41,6 +45,13 @@ namespace EtherMBLink.Tests
             w.SetText("tbNoticeDescModMon", "");
             w.Click("btModMonAnWrite");
             Assert.True(w.WaitFor(() => w.Text("tbNoticeDescModMon") == Delivered), w.Text("tbNoticeDescModMon"));
+        }
+
+        // How many handlers one of the form's Pings runs for each reply.
+        static int Handlers(Window w, string ping)
+        {
+            object handlers = typeof(Ping).GetField("PingCompleted", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(w.Field<Ping>(ping));
+            return ((Delegate)handlers).GetInvocationList().Length;
         }
 
         [Fact]
@@ -236,6 +247,18 @@ namespace EtherMBLink.Tests
                 Assert.Equal(9m, w.Do(() => w.Control<NumericUpDown>("udSNMPNMSIPAdd2").Value));
                 Assert.False(w.Do(() => w.Control<CheckBox>("cbSNMPEnableTraps").Checked));
                 Assert.Equal(1161m, w.Do(() => w.Control<NumericUpDown>("udSNMPPort").Value));
+
+                // A Get that nobody answers leaves the key boxes empty; Set then sends the defaults.
+                w.SetValue("udDeviceCheckAdd", 9);
+                w.Click("btSNMPGet");
+                Assert.True(w.WaitNotice("02030"), w.Notice);
+                w.SetValue("udDeviceCheckAdd", 1);
+                w.Click("btSNMPSet");
+                Assert.True(w.WaitNotice("01031"), w.Notice);
+                w.Click("btSNMPGet");
+                Assert.True(w.WaitNotice("01032"), w.Notice);
+                Assert.Equal("public", w.Text("tbReadOnlyKey"));
+                Assert.Equal("private", w.Text("tbReadWriteKey"));
             }
         }
 
@@ -312,10 +335,18 @@ namespace EtherMBLink.Tests
 
                 WriteRegister(w, 2, 195);
                 SetIP(w, "udPSMonIPAdd", 127, 0, 0, 1);
+                w.SetText("tbSuccessPolls", "32767");
                 w.Click("btUpdateOnce");
                 Assert.True(w.WaitNotice("01030"), w.Notice);
                 Assert.Equal("19.5", w.Text("tbPS1Vout"));
-                Assert.Equal("6", w.Text("tbSuccessPolls"));
+                Assert.Equal("32770", w.Text("tbSuccessPolls"));
+                Assert.Equal(1, Handlers(w, "pingSender3"));
+
+                // The ping is answered and the Modbus exchange is not: the update ends on 02004.
+                w.SetValue("udMonitorAdd", 9);
+                w.Click("btUpdateOnce");
+                Assert.True(w.WaitNotice("02004"), w.Notice);
+                Assert.True(w.Do(() => w.Control<Button>("btUpdateOnce").Enabled));
             }
         }
 
@@ -348,10 +379,18 @@ namespace EtherMBLink.Tests
                 w.Click("btEnableOutput1");
                 Assert.True(w.WaitFor(() => w.Control<Label>("lbOutput1").BackColor == Color.PaleGreen));
                 w.Click("btStopUpdate");
+                // The serial cycle under way when Stop was pressed runs to its end first.
+                Assert.True(w.WaitFor(() => !w.Field<Timer>("timer1").Enabled));
 
                 SetIP(w, "udPSMonIPAdd", 127, 0, 0, 1);
+                int before = Convert.ToInt32(w.Text("tbSuccessPolls"));
                 w.Click("btContUpdate");
-                Assert.True(w.WaitFor(() => w.Text("tbSuccessPolls") == "9"));
+                Assert.True(w.WaitFor(() => Convert.ToInt32(w.Text("tbSuccessPolls")) >= before + 3));
+                // An SNMP Get while updating: the four output buttons are off while it runs, on after.
+                string[] outputs = { "btEnableOutput1", "btDisableOutput1", "btEnableOutput2", "btDisableOutput2" };
+                Assert.False(w.Do(() => { w.Click("btSNMPGet"); return outputs.Any(b => w.Control<Button>(b).Enabled); }));
+                Assert.True(w.WaitNotice("01032"), w.Notice);
+                Assert.True(w.Do(() => outputs.All(b => w.Control<Button>(b).Enabled)));
                 Assert.Equal(Color.White, w.Do(() => w.Control<Label>("lbPS1BCTJEnabled").BackColor));
                 w.Click("btBCTEnable");
                 Assert.True(w.WaitFor(() => w.Control<Label>("lbPS1BCTJEnabled").BackColor == Color.PaleGreen));
@@ -475,6 +514,11 @@ namespace EtherMBLink.Tests
                 Assert.Equal("Battery volts", Convert.ToString(w.Cell("dgModbusMonitor", 2, 0)));
                 Assert.Equal(0.1m, w.Field<decimal[,]>("ModbusPollRegistersScale")[2, 1]);
                 Assert.True(w.Field<bool[]>("ModbusPollEnable")[2]);
+
+                w.EndEdit("dgModbusMonitor", 3, 0, "abc");
+                Assert.Equal("02021", w.Notice);
+                Assert.Equal(0.1m, Convert.ToDecimal(w.Cell("dgModbusMonitor", 3, 0)));
+                Assert.Equal(0.1m, w.Field<decimal[,]>("ModbusPollRegistersScale")[2, 1]);
             }
         }
 
@@ -498,6 +542,14 @@ namespace EtherMBLink.Tests
                 w.Click("btModMonStart1");
                 Assert.Equal("03009", w.Notice);
                 Assert.True(w.WaitFor(() => w.Field<int[]>("ModbusPollSuccess")[1] >= 2 && w.Field<int[]>("ModbusPollSuccess")[2] >= 2, 15000));
+                Assert.Equal(1, Handlers(w, "pingSender1"));
+
+                // The only TCP set unticked on the Modbus Monitor tab: the form goes on answering.
+                w.EndEdit("dgModMonDescriptions", 0, 1, false);
+                Thread.Sleep(1000);
+                ManualResetEvent answered = new ManualResetEvent(false);
+                w.Later(() => answered.Set());
+                Assert.True(answered.WaitOne(5000));
                 w.Click("btModMonStop1");
                 Assert.Equal("03010", w.Notice);
                 Assert.Equal("4321", w.Field<string[,]>("ModbusPollRegistersValue")[1, 1]);
@@ -515,8 +567,13 @@ namespace EtherMBLink.Tests
                 SetIP(w, "udModMonIP", 127, 0, 0, 1);
                 w.SetValue("udModMonAddCnt", 31);
                 w.SetValue("udModMonNewAnValue", 555);
-                w.Click("btModMonAnWrite");
-                Assert.True(w.WaitFor(() => w.Text("tbNoticeDescModMon") == Delivered), w.Text("tbNoticeDescModMon"));
+                for (int write = 0; write < 2; write++)
+                {
+                    w.SetText("tbNoticeDescModMon", "");
+                    w.Click("btModMonAnWrite");
+                    Assert.True(w.WaitFor(() => w.Text("tbNoticeDescModMon") == Delivered), w.Text("tbNoticeDescModMon"));
+                }
+                Assert.Equal(1, Handlers(w, "pingSender2"));
 
                 SetIP(w, "udModMonIP", 0, 0, 0, 0);
                 w.SetValue("udModMonAddCnt", 101);
@@ -530,6 +587,20 @@ namespace EtherMBLink.Tests
                 Assert.Equal("555", w.Field<string[,]>("ModbusPollRegistersValue")[1, 1]);
                 w.Call("MbTCPComms", "127.0.0.1", 1, 100, 1, 1, 0);
                 Assert.Equal("1", w.Field<string[,]>("ModbusPollRegistersValue")[1, 1]);
+
+                // A device that takes the connection and never answers: the read times out, the
+                // poll fails, and the connection is closed all the same.
+                TcpListener silent = new TcpListener(IPAddress.Parse("127.0.0.2"), 502);
+                silent.Start();
+                w.Call("MbTCPComms", "127.0.0.2", 1, 0, 1, 3, 0);
+                Assert.False(w.Field<bool>("MBTCPMBPollSuccess"));
+                using (TcpClient held = silent.AcceptTcpClient())
+                {
+                    held.ReceiveTimeout = 3000;
+                    byte[] request = new byte[64];
+                    while (held.GetStream().Read(request, 0, request.Length) > 0) { }
+                }
+                silent.Stop();
             }
         }
 
