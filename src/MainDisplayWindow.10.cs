@@ -543,7 +543,8 @@ public void ProcessMBTCPData(byte[] MBTCPRcdData, int FunctionCode) {
   if (TransferStepCount == 3) {
     // With no command pending, step 3 reads 0x25 = 37 coils. These pack into 5 bytes: 3 + 5 + 2
     // CRC = 10. Any pending command replaces the read, and SerialDigitalControl marks the reply as
-    // a write echo so that Comms_Step06 does not decode it as coil data.
+    // a write echo so that Comms_Step06 does not decode it as coil data. A read clears the mark,
+    // which an echo that failed its checks leaves set.
     if (!ButtonBCTStart && !ButtonBCTStop && !ButtonBCTEnable && !ButtonBCTDisable && !ButtonEnableOutput1 && !ButtonDisableOutput1 && !ButtonEnableOutput2 && !ButtonDisableOutput2) {
     	StringToSend[0] = Convert.ToByte(udMonitorAdd.Value);
     	StringToSend[1] = 0x01;
@@ -556,6 +557,7 @@ public void ProcessMBTCPData(byte[] MBTCPRcdData, int FunctionCode) {
     	StringToReceive[0] = Convert.ToByte(udMonitorAdd.Value);
     	StringToReceive[1] = 0x01;
     	RcdStringLen = 10;
+    	SerialDigitalControl = false;
     	} else {
       	SerialDigitalControl = true;
       	}

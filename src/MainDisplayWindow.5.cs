@@ -609,8 +609,9 @@ namespace DIIOToolbox
                                                                             }
                                                                             else
                                                                             {
-                                                                                // The end of file marker is missing, the settings read so far are kept.
-                                                                                ErrorSuccessCode = "01026";
+                                                                                // The end of file marker is missing: the settings read so far are kept,
+                                                                                // and the load is reported as failed.
+                                                                                ErrorSuccessCode = "02025";
                                                                                 GlobalErrorCode();
                                                                             }
                                                                         }

@@ -296,18 +296,19 @@ namespace DIIOToolbox
             GlobalErrorCode();
 
             FileToSave = "";
-            saveFileDialog2.InitialDirectory = Convert.ToString(Environment.SpecialFolder.MyComputer);
+            saveFileDialog2.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyComputer);
             saveFileDialog2.Title = "Save A TALDANO Modbus Poll Configuration File";
             saveFileDialog2.FileName = "TALDANO-ModbusPoll.dmp";
             saveFileDialog2.Filter = "TALDANO Modbus Poll Configuration Files (*.dmp)|*.dmp";
 
             DialogResult result = this.saveFileDialog2.ShowDialog();
-            // If the dialog is cancelled, FileToSave stays empty, so the StreamWriter throws and
-            // the catch reports code 02026.
+            // A cancelled dialog writes nothing and reports nothing.
             if (result == DialogResult.OK)
             {
                 FileToSave = saveFileDialog2.FileName;
             }
+            else
+                return;
 
             try
             {
@@ -476,7 +477,7 @@ namespace DIIOToolbox
 
 
         /// <summary>
-        /// If the dialog is cancelled, FileToLoad stays empty and the loader is still called.
+        /// If the dialog is cancelled, nothing is loaded and nothing is reported.
         /// </summary>
         private void btModMonLoad_Click(object sender, EventArgs e)
         {
@@ -484,7 +485,7 @@ namespace DIIOToolbox
             GlobalErrorCode();
 
             FileToLoad = "";
-            openFileDialog2.InitialDirectory = Convert.ToString(Environment.SpecialFolder.MyComputer);
+            openFileDialog2.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyComputer);
             openFileDialog2.ReadOnlyChecked = true;
             openFileDialog2.Title = "Load A TALDANO Modbus Poll Configuration File";
             openFileDialog2.FileName = "TALDANO-ModbusPoll.dmp";
@@ -495,6 +496,8 @@ namespace DIIOToolbox
             {
                 FileToLoad = openFileDialog2.FileName;
             }
+            else
+                return;
 
             LoadModbusPollConfigFile();
         }

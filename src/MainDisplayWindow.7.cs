@@ -528,7 +528,7 @@ namespace DIIOToolbox
 					// The loop checks BytesToRead on every pass, so bytes that arrive during the
 					// loop are read in the same tick.
 					x = 0;
-					while (x < serialPort1.BytesToRead) {
+					while (serialPort1.BytesToRead > 0) {
 						SerialBuffer [x] = serialPort1.ReadByte ();
 						Str_ReceivedChars = "[" + System.Convert.ToString(SerialBuffer [x]) + "]";
 						TBx_RcdToChar.Text = TBx_RcdToChar.Text + Str_ReceivedChars;

@@ -456,6 +456,7 @@ namespace DIIOToolbox
          public void GlobalDeviceType()
         {
             DeviceDescription = null;
+            DevicePartNo = null;
 
             z = 0;
             // The loop runs to and including the quantity, so each code array needs at least Qty +
@@ -497,8 +498,6 @@ namespace DIIOToolbox
                 DeviceDescription = "Device Definition Not Found - Software Upgrade Required !";
             }
 
-            // DevicePartNo is not cleared at the start, so when the code is not found a part
-            // number from an earlier lookup is kept rather than replaced by the not-found text.
             if (DevicePartNo == null)
             {
                 DevicePartNo = "Device Part Number Not Found - Software Upgrade Required !";

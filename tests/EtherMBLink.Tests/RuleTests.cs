@@ -132,7 +132,7 @@ namespace EtherMBLink.Tests
         }
 
         [Fact]
-        public void PollFileThatIsCutShortOrNotSavedReportsAnError()
+        public void PollFileThatIsCutShortReportsAnErrorAndACancelledSaveNone()
         {
             using (Window w = new Window())
             {
@@ -144,9 +144,9 @@ namespace EtherMBLink.Tests
                 Assert.Equal("02025", w.Notice);
                 File.Delete(cut);
 
-                // The save dialog is driven and cancelled, as a user would.
+                // The save dialog is driven and cancelled, as a user would: no failure is reported.
                 w.ClickThroughDialog("btModMonSave", "saveFileDialog2", null);
-                Assert.True(w.WaitNotice("02026"), w.Notice);
+                Assert.False(w.WaitNotice("02026", 1500), w.Notice);
             }
         }
 
