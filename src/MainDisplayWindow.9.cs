@@ -248,6 +248,9 @@ namespace DIIOToolbox
                         case "013":
                             ErrorSuccessDescription = "Updating of Information From Device With Address " + udMonitorAdd.Value + " Ended.";
                             break;
+                        case "014":
+                            ErrorSuccessDescription = "Log File Log.txt Could Not Be Written. The Data Sent Or Received Was Not Logged.";
+                            break;
 
                 }
             }
@@ -418,8 +421,8 @@ namespace DIIOToolbox
             }
             catch(System.Exception  )
             {
-            // Any failure while writing the log is shown as notice 02013.
-            ErrorSuccessCode ="02013";
+            // Any failure while writing the log is shown as notice 03014, which leaves the buttons as they were.
+            ErrorSuccessCode ="03014";
             GlobalErrorCode();
 
             }
@@ -441,7 +444,7 @@ namespace DIIOToolbox
             }
             catch(System.Exception  )
             {
-            ErrorSuccessCode ="02013";
+            ErrorSuccessCode ="03014";
             GlobalErrorCode();
 
             }
