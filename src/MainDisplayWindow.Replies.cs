@@ -8,9 +8,9 @@ namespace DIIOToolbox
     public partial class MainDisplayWindow : Form
     {
         /// <summary>
-        /// Checks a configuration reply the way the handlers in MainDisplayWindow.5.cs do: a reply
-        /// of Length bytes echoing Command at index 3 gives SuccessCode when its CRC matches and
-        /// 02006 when not; any other reply gives FailCode. The covered bytes end up in
+        /// Checks a configuration reply the way the handlers in MainDisplayWindow.LoadAndReplies.cs
+        /// do: a reply of Length bytes echoing Command at index 3 gives SuccessCode when its CRC
+        /// matches and 02006 when not; any other reply gives FailCode. The covered bytes end up in
         /// PacketBuffer.
         /// </summary>
         private string CheckConfigReply(int Length, int Command, string SuccessCode, string FailCode)
