@@ -5,10 +5,7 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Net.Sockets;
 using System.Windows.Forms;
-
-#region USING LINQ
 using System.Collections.Generic;
- #endregion
 #endregion
 namespace DIIOToolbox
 {

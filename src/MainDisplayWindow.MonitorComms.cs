@@ -72,7 +72,7 @@ private void SendPollPing(string IPAddressToPing) {
 	// packet.
 	PingOpt            = new PingOptions(50,true);
     // Send an asynchronous ping with the reset event as the user token.
-    pingSender1.SendAsync(IPAddressToPing,(int)Convert.ToInt16(btModModTCPTimeout.Value),Buffer,PingOpt,resetEvent);
+    pingSender1.SendAsync(IPAddressToPing,Convert.ToInt16(btModModTCPTimeout.Value),Buffer,PingOpt,resetEvent);
 
 	// Setting the flag and stopping the timer right after SendAsync is fine because the completion
 	// handler runs later on the UI thread's context. It undoes both when it finishes.
@@ -149,7 +149,7 @@ private void SendWritePing(string IPAddressToPing) {
  	Buffer 		       = System.Text.Encoding.ASCII.GetBytes("................................");
 	PingOpt            = new PingOptions(50,true);
     // Send an asynchronous ping with the reset event as the user token.
-    pingSender2.SendAsync(IPAddressToPing,(int)Convert.ToInt16(btModModTCPTimeout.Value),Buffer,PingOpt,resetEvent);
+    pingSender2.SendAsync(IPAddressToPing,Convert.ToInt16(btModModTCPTimeout.Value),Buffer,PingOpt,resetEvent);
 
 	MBTCPProcessingWritePing = true;
 
@@ -304,7 +304,7 @@ private void pingSender2_Complete(Object sender, PingCompletedEventArgs  e) {
 	   		ReceiveBinString = new byte[256];
 			// Read timeout in milliseconds, from the same control as the ping timeout. A slow
 			// device raises IOException, which lands in the general catch.
-			networkStream.ReadTimeout = (int)Convert.ToInt16(btModModTCPTimeout.Value);
+			networkStream.ReadTimeout = Convert.ToInt16(btModModTCPTimeout.Value);
        			// A single Read is taken as the whole reply. A reply split across TCP segments
        			// would be parsed from a partial buffer.
        			BytesReceived = networkStream.Read(ReceiveBinString,0,ReceiveBinString.Length);

@@ -782,8 +782,8 @@ namespace DIIOToolbox
      public void SendSerialString()
     {
 
-                            int len8;
-                            int len5;
+                            int CoilsInWholeBytes;
+                            int WholeBytes;
                             // The start value is decremented by one before encoding, so a
                             // configured start of 1 goes on the wire as address 0.
                             byte[] hexaddress = BitConverter.GetBytes(ModbusPollStart[RegisterSetPoll] -1);
@@ -825,16 +825,16 @@ namespace DIIOToolbox
                                 // A function 1 reply packs 8 coils per byte, so the data byte
                                 // count is rounded up: 20 coils give 20/8 = 2, 2*8 = 16 < 20, so 3
                                 // data bytes and a length of 5 + 3 = 8.
-                                len5 = ModbusPollLength[RegisterSetPoll] / 8;
-                                len8 = len5 * 8;
-                                if (ModbusPollLength[RegisterSetPoll] > len8)
+                                WholeBytes = ModbusPollLength[RegisterSetPoll] / 8;
+                                CoilsInWholeBytes = WholeBytes * 8;
+                                if (ModbusPollLength[RegisterSetPoll] > CoilsInWholeBytes)
                                 {
-                                    RcdStringLen =5+len5+1;
+                                    RcdStringLen =5+WholeBytes+1;
                                 }
 
                                 else
                                 {
-                                    RcdStringLen =5+len5;
+                                    RcdStringLen =5+WholeBytes;
                                 }
                               }
 

@@ -744,16 +744,14 @@ namespace DIIOToolbox
 							RcdStringLen = 5 + System.Convert.ToByte(ModbusPollLength [RegisterSetPoll]) * 2;
 						}
 						if (System.Convert.ToByte(ModbusPollFunc [RegisterSetPoll]) == 1) {
-							int i1;
 							// For Fn1 the coil count is rounded up to whole bytes: 20 coils gives
 							// 3 data bytes, so 5 + 3 = 8.
-							i1 = ModbusPollLength [RegisterSetPoll] / 8;
-							int i2;
-							i2 = i1 * 8;
-							if (ModbusPollLength [RegisterSetPoll] > i2) {
-								RcdStringLen = 5 + i1 + 1;
+							int WholeBytes = ModbusPollLength [RegisterSetPoll] / 8;
+							int CoilsInWholeBytes = WholeBytes * 8;
+							if (ModbusPollLength [RegisterSetPoll] > CoilsInWholeBytes) {
+								RcdStringLen = 5 + WholeBytes + 1;
 							} else {
-								RcdStringLen = 5 + i1;
+								RcdStringLen = 5 + WholeBytes;
 							}
 						}
 						if (serialPort1.IsOpen) {
@@ -839,14 +837,12 @@ namespace DIIOToolbox
 							RcdStringLen = 5 + System.Convert.ToByte(ModbusPollLength [RegisterSetPoll]) * 2;
 						}
 						if (System.Convert.ToByte(ModbusPollFunc [RegisterSetPoll]) == 1) {
-							int i1;
-							i1 = ModbusPollLength [RegisterSetPoll] / 8;
-							int i2;
-							i2 = i1 * 8;
-							if (ModbusPollLength [RegisterSetPoll] > i2) {
-								RcdStringLen = 5 + i1 + 1;
+							int WholeBytes = ModbusPollLength [RegisterSetPoll] / 8;
+							int CoilsInWholeBytes = WholeBytes * 8;
+							if (ModbusPollLength [RegisterSetPoll] > CoilsInWholeBytes) {
+								RcdStringLen = 5 + WholeBytes + 1;
 							} else {
-								RcdStringLen = 5 + i1;
+								RcdStringLen = 5 + WholeBytes;
 							}
 						}
 						if (serialPort1.IsOpen) {
