@@ -525,6 +525,7 @@ namespace DIIOToolbox
             alternatingStyle.BackColor = Color.Azure;
             dgModMonControl.AlternatingRowsDefaultCellStyle = alternatingStyle;
             DataGridViewRowCollection modMonRows = dgModMonControl.Rows;
+            dgModMonControl.CancelEdit();
             modMonRows.Clear();
 
 
@@ -552,7 +553,8 @@ namespace DIIOToolbox
                dgModMonControl[7, x-1].Value = ModbusPollFailed[x];
                 dgModMonControl[8, x-1].Value = ModbusPollSuccess[x];
             }
-            // The edit the grid began by itself on the first row is dropped, as in PopulateModMonTable.
+            // The edit the grid began by itself is dropped before the Clear, so that its end copies no
+            // old rows over the sets just loaded, and again after the refill, as in PopulateModMonTable.
             dgModMonControl.CancelEdit();
 
         }//PopulateModMonConfigTable

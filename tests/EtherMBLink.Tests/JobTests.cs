@@ -459,9 +459,6 @@ namespace EtherMBLink.Tests
                 w.ClickThroughDialog("btModMonSave", "saveFileDialog2", file);
                 Assert.True(w.WaitNotice("01027"), w.Notice);
                 Assert.Contains("Round trip", File.ReadAllText(file));
-                // Under Mono the closing dialog leaves the EditOnEnter grid editing without focus,
-                // which on Windows would end as the focus moves on; end it here the same way.
-                w.Do(() => w.Control<DataGridView>("dgModMonControl").EndEdit());
                 w.SetField("FileToLoad", Path.Combine(Environment.CurrentDirectory, "EtherMBLinkDefault.dmp"));
                 w.Call("LoadModbusPollConfigFile");
                 Assert.True(w.Notice == "01026", w.Notice + " " + w.Field<string>("FileToLoad"));
